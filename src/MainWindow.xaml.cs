@@ -1,0 +1,6 @@
+namespace RibbonBar_WPFStyle
+{
+    public partial class MainWindow : System.Windows.Window
+    {
+    }
+}
